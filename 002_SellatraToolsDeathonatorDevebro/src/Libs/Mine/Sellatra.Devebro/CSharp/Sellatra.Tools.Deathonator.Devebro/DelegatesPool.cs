@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sellatra.Tools.Deathonator
+{
+    public class DelegatesPool : List<Delegate>
+    {
+        
+    }
+}
