@@ -52,5 +52,20 @@ namespace SelneLia.Tests
 
             Assert.Equal(new[] { "kept" }, calls);
         }
+
+        [Fact]
+        public void Publish_HandlerUnsubscribingItself_StillReachesTheOtherHandlers()
+        {
+            var calls = new List<String>();
+            EventHandler<EventArgs> once = null;
+            once = (sender, args) => { calls.Add("once"); Devebro.Unsubscribe(once); };
+            Devebro.Subscribe("Unsubscribe.During", once);
+            Devebro.Subscribe("Unsubscribe.During", new EventHandler<EventArgs>((sender, args) => calls.Add("next")));
+
+            Devebro.Publish("Unsubscribe.During", this, EventArgs.Empty);
+            Devebro.Publish("Unsubscribe.During", this, EventArgs.Empty);
+
+            Assert.Equal(new[] { "once", "next", "next" }, calls);
+        }
     }
 }

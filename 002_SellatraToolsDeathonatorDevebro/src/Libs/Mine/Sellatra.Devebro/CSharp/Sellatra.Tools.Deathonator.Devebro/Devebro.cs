@@ -12,7 +12,7 @@ namespace Sellatra.Tools.Deathonator
         {
             if (!_subscriptions.ContainsKey(eventName)) return;
             
-            foreach (var @delegate in _subscriptions[eventName])
+            foreach (var @delegate in _subscriptions[eventName].ToArray())
             {
                 @delegate.DynamicInvoke(sender, args);
             }
