@@ -31,7 +31,7 @@ namespace Sellatra.Tools.Deathonator
         {
             foreach (var keyValuePair in _subscriptions)
             {
-                keyValuePair.Value.RemoveAll(keyValuePairValue => keyValuePairValue.Equals(@delegate));
+                keyValuePair.Value.RemoveAll(subscribedDelegate => subscribedDelegate.Equals(@delegate));
             }
         }
     }
